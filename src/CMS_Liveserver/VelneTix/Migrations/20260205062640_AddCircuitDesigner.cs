@@ -1,0 +1,52 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using VelneTix;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddCircuitDesigner : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "CircuitDesignerPackageRobotType");
+
+            migrationBuilder.DropTable(
+                name: "CircuitDesignerSystemVariable");
+
+            migrationBuilder.DropTable(
+                name: "CircuitRobotType");
+
+            migrationBuilder.DropTable(
+                name: "CompanyCircuitMap");
+
+            migrationBuilder.DropTable(
+                name: "SharedCircuit");
+
+            migrationBuilder.DropTable(
+                name: "UserCircuitMap");
+
+            migrationBuilder.DropTable(
+                name: "CircuitDesignerPackage");
+
+            migrationBuilder.DropTable(
+                name: "CircuitDesignerCompanyDirectory");
+
+            migrationBuilder.DropTable(
+                name: "CircuitDesignerUserDirectory");
+
+            migrationBuilder.DropTable(
+                name: "Circuit");
+
+            migrationBuilder.DropTable(
+                name: "CircuitDesignerPackageCategory");
+
+            migrationBuilder.DropTable(
+                name: "CircuitDesignerPackageType");
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using VelneTix.Fenvato.Models;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace VelneTix.FenvatoStore.Models
+{
+    [Table("TemplateStoreProductVersion", Schema = ("FenvatoStore"))]
+    public class TemplateStoreProductVersion
+    {
+        [Key]
+        public int ID { get; set; }
+
+        [ForeignKey("StoreProduct"), Required]
+        public int StoreProductID { get; set; }
+
+        [ForeignKey("User")]
+        public int UploadUserID { get; set; }
+
+        [Required, MinLength(5), MaxLength(10)]
+        public string Version { get; set; }
+        public string? Description { get; set; }
+        public string? Features { get; set; }
+        [Required]
+        public TemplateStoreProductVersionStatus Status { get; set; }
+
+        [Required]
+        public TemplateStoreProductVersionStage Stage { get; set; }
+        [Required]
+        public DateTime UploadDate { get; set; }
+
+        [Required, MaxLength(300)]
+        public string DesignFilePath { get; set; }
+
+        [Required, MinLength(3) , MaxLength(20)]
+        public string DesignFileSize { get; set; }
+
+        [Required, MaxLength(300)]
+        public string CircuitFilePath { get; set; }
+
+        [Required, MinLength(3), MaxLength(20)]
+        public string CircuitFileSize { get; set; }
+        public virtual StoreProduct StoreProduct { get; set; }
+        public virtual VelneTix.Fenvato.Models.User User { get; set; }
+    }
+}

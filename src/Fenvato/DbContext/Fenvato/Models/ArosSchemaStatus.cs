@@ -1,0 +1,8 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum ArosSchemaStatus
+    {
+        Disable,
+        Active
+    }
+}

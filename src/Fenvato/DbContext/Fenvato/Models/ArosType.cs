@@ -1,0 +1,8 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum ArosType
+    {
+        Test,
+        Product,
+    }
+}

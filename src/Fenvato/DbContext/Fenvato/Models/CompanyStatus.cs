@@ -1,0 +1,8 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum CompanyStatus
+    {
+        Disabled,
+        Active
+    }
+}

@@ -1,0 +1,12 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum SoftwareType
+    {
+        App,
+        Firmware,
+        Config, //Manifest
+        DevLibrary,
+        Starter, //para auro starter
+        Bin
+    }
+}

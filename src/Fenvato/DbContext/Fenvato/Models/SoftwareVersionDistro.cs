@@ -1,0 +1,9 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum SoftwareVersionDistro
+    {
+        Bionic,
+        Jammy,
+        Noble
+    }
+}

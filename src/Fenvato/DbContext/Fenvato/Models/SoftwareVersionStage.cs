@@ -1,0 +1,8 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum SoftwareVersionStage
+    {
+        Test,
+        Release
+    }
+}

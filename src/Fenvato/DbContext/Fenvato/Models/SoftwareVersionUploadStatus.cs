@@ -1,0 +1,9 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum SoftwareVersionUploadStatus
+    {
+        Process,
+        Complete,
+        Error
+    }
+}

@@ -1,0 +1,10 @@
+namespace VelneTix.Fenvato.Models
+{
+    public enum UserStatus
+    {
+        Disable,
+        Active,
+        WaitEmailVerification,
+        PasswordChangePending
+    }
+}

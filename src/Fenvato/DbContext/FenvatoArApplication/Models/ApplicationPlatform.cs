@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoArApplication.Models
+{
+    public enum ApplicationPlatform
+    {
+        Linux,
+        Windows,
+        Osx
+    }
+}

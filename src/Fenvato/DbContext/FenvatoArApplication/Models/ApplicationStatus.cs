@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoArApplication.Models
+{
+    public enum ApplicationStatus
+    {
+        Disabled,
+        Release
+    }
+}

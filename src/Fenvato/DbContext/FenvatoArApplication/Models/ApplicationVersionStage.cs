@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoArApplication.Models
+{
+    public enum ApplicationVersionStage
+    {
+        Test,
+        Release
+    }
+}

@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotCallChannel
+    {
+        Fcm,
+        Voip
+    }
+}

@@ -1,0 +1,11 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotCallOutcome
+    {
+        Answered,
+        Declined,
+        TimedOut,
+        StaleMissed,
+        ExpiredAnswer
+    }
+}

@@ -1,0 +1,12 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotConnectionEndReason
+    {
+        ConnectFailed,
+        UserDisconnect,
+        RemoteClosed,
+        ReconnectTimeout,
+        SessionEnded,
+        Abnormal
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotConnectionOrigin
+    {
+        Local,
+        Fenvato,
+        Call
+    }
+}

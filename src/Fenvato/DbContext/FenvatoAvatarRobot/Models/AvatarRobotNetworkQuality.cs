@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotNetworkQuality
+    {
+        Good,
+        Fair,
+        Weak
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotPlatform
+    {
+        Ios,
+        Android,
+        Vr
+    }
+}

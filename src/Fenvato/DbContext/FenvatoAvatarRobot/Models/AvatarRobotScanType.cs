@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotScanType
+    {
+        Local,
+        Fenvato
+    }
+}

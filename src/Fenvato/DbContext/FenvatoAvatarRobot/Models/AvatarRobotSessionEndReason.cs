@@ -1,0 +1,12 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotSessionEndReason
+    {
+        UserLogout,
+        Unauthorized,
+        JsCrash,
+        ForegroundKill,
+        BackgroundKill,
+        Stale
+    }
+}

@@ -1,0 +1,10 @@
+namespace VelneTix.FenvatoAvatarRobot.Models
+{
+    public enum AvatarRobotSubsystemState
+    {
+        Pending,
+        Ready,
+        Failed,
+        Unavailable
+    }
+}

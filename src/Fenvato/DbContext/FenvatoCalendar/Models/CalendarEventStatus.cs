@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoCalendar.Models
+{
+    public enum CalendarEventStatus
+    {
+        Pending = 1,
+        Approved = 2
+    }
+}

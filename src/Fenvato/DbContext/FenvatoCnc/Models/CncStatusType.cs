@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoCnc.Models
+{
+    public enum CncStatusType
+    {
+        Stopping,
+        Running,
+        Waiting
+    }
+}

@@ -1,0 +1,13 @@
+namespace VelneTix.FenvatoGame.Models
+{
+    public enum UserGameLevelType
+    {
+        Novice,
+        Apprentice,
+        Amateur,
+        Experienced,
+        Master,
+        Expert,
+        Legend
+    }
+}

@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoLanguageModel.Models
+{
+    public enum LanguageModelVersionStatus
+    {
+        Disabled,
+        Active
+    }
+}

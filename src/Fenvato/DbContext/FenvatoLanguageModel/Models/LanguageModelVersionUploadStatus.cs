@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoLanguageModel.Models
+{
+    public enum LanguageModelVersionUploadStatus
+    {
+        Process,
+        Complete,
+        Error
+    }
+}

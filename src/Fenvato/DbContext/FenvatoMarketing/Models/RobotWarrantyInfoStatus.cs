@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoMarketing.Models
+{
+	public enum RobotWarrantyInfoStatus
+	{
+		NonWarrantable,
+		UnderWarranty,
+		WarrantyExtended
+	}
+}

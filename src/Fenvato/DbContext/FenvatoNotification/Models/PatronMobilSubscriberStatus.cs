@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoNotification.Models
+{
+    public enum PatronMobilSubscriberStatus
+    {
+        Disable,
+        Active
+    }
+}

@@ -1,0 +1,10 @@
+namespace VelneTix.FenvatoPayment.Models
+{
+	public enum PaymentCardType
+	{
+		Unknown,
+		CreditCard,
+		DebitCard,
+		PrepaidCard
+	}
+}

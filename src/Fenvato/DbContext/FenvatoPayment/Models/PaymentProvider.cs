@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoPayment.Models
+{
+	public enum PaymentProvider
+	{
+		ZiraatVirtualPos,
+        Free,
+        GamePoint
+	}
+}

@@ -1,0 +1,7 @@
+namespace VelneTix.FenvatoPayment.Models
+{
+    public enum PaymentSourceType
+    {
+        StoreProduct
+    }
+}

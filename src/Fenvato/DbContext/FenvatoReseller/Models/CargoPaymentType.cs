@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoReseller.Models
+{
+	public enum CargoPaymentType
+	{
+		Prepaid = 1,
+		RecipientPays = 2
+	}
+}

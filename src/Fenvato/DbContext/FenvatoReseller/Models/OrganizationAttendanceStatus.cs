@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoReseller.Models
+{
+	public enum OrganizationAttendanceStatus
+	{
+		NotAttended,
+		Attended
+	}
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoReseller.Models
+{
+	public enum OrganizationRegistrationStatus
+	{
+		Pending,
+		Confirmed,
+		Cancelled
+	}
+}

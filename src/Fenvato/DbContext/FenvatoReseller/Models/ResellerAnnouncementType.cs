@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoReseller.Models
+{
+	public enum ResellerAnnouncementType
+	{
+		Announcement = 1,
+		News = 2
+	}
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoReseller.Models
+{
+	public enum ResellerDocumentTemplateKind
+	{
+		Reseller = 0,
+		Cargo = 1,
+		Certificate = 2
+	}
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoReseller.Models
+{
+	public enum ResellerFileStatus
+	{
+		Pending = 0,
+		Reviewed = 1,
+		Rejected = 2
+	}
+}

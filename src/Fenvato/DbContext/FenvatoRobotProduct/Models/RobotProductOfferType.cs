@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoRobotProduct.Models
+{
+	public enum RobotProductOfferType
+	{
+		RobotOffer = 0,
+		RobotProductOffer = 1,
+	}
+}

@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoStore.Models
+{
+    public enum MusicStoreProductVersionStage
+    {
+        Test,
+        Release
+    }
+}

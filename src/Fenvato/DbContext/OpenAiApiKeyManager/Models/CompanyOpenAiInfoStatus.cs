@@ -1,0 +1,8 @@
+namespace VelneTix.OpenAiApiKeyManager.Models
+{
+    public enum CompanyOpenAiInfoStatus
+    {
+        Disabled,
+        Active
+    }
+}

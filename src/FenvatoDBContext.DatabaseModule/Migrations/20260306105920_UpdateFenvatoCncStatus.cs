@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    public partial class UpdateFenvatoCncStatus : Migration
+    {
+    }
+}

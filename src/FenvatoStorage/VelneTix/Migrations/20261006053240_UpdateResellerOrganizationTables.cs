@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+
+#nullable disable
+
+
+
+namespace VelneTix.Migrations
+{
+    /// <inheritdoc />
+    public partial class UpdateResellerOrganizationTables : Migration
+    {
+    }
+}

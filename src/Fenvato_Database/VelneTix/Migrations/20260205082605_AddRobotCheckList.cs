@@ -1,0 +1,55 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddRobotCheckList : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "RobotCheckListCommentFile",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListItemCommentFile",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListItemState",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListComment",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListItemComment",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListItem",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListSchemaItem",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckList",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListRecipe",
+                schema: "RobotCheckList");
+
+            migrationBuilder.DropTable(
+                name: "RobotCheckListSchema",
+                schema: "RobotCheckList");
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoStore.Models;
+
+public enum StorePaymentType
+{
+    CreditCard,
+    QR,
+    EFT,
+    BankCard
+}

@@ -1,0 +1,8 @@
+namespace VelneTix.FenvatoStore.Models;
+
+public enum StoreProductPlatform
+{
+    Linux,
+    Windows,
+    Osx
+}

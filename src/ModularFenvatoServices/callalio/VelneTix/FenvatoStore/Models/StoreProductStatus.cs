@@ -1,0 +1,7 @@
+namespace VelneTix.FenvatoStore.Models;
+
+public enum StoreProductStatus
+{
+    Disabled,
+    Release
+}

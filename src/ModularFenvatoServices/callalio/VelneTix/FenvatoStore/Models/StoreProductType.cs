@@ -1,0 +1,10 @@
+namespace VelneTix.FenvatoStore.Models;
+
+public enum StoreProductType
+{
+    App,
+    Template,
+    Music,
+    Gif,
+    Prompt,
+}

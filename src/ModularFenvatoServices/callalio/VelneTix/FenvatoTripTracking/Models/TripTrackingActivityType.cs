@@ -1,0 +1,7 @@
+namespace VelneTix.FenvatoTripTracking.Models;
+
+public enum TripTrackingActivityType
+{
+    Materials = 1,
+    WorkDone
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoTripTracking.Models;
+
+public enum TripTrackingExpenseGroup
+{
+    Accommodation,
+    Transportation,
+    Food,
+    Other,
+}

@@ -1,0 +1,10 @@
+namespace VelneTix.FenvatoUserLoginLog.Models;
+
+public enum UserLoginLogServiceType
+{
+    Fenvato,
+    FenvatoCustomer,
+    FenvatoDealer,
+    FenvatoStore,
+    Startup
+}

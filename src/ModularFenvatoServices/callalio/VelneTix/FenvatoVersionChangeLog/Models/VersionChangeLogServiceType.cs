@@ -1,0 +1,11 @@
+namespace VelneTix.FenvatoVersionChangeLog.Models;
+
+
+public enum VersionChangeLogServiceType
+{
+    Fenvato,
+    FenvatoCustomer,
+    FenvatoDealer,
+    FenvatoStore,
+    Startup
+}

@@ -1,0 +1,7 @@
+namespace VelneTix.RobotCheckList.Models;
+
+public enum RobotCheckListSchemaDependencyType
+{
+    FinishToStart,
+    StartToStart
+}

@@ -1,0 +1,7 @@
+namespace VelneTix.RobotTechnicalService.Models;
+
+public enum Currency
+{
+    USD,
+    TRY
+}

@@ -1,0 +1,8 @@
+namespace VelneTix.RobotTechnicalService.Models;
+
+public enum RequestStatus
+{
+    Open,
+    InProgress,
+    Closed
+}

@@ -1,0 +1,7 @@
+namespace VelneTix.RobotTechnicalService.Models;
+
+public enum RobotTechnicalServiceNotificationType
+{
+    ProcessChange = 1,
+    ProblemSourceChange
+}

@@ -1,0 +1,6 @@
+namespace VelneTix.Wireguard.Models;
+public enum WireguardClientStatus
+{
+    Disable, 
+    Active
+}

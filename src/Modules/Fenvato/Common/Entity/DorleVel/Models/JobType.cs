@@ -1,0 +1,9 @@
+namespace DorleVel.Models;
+
+public enum JobType
+{
+    Rental,
+    Sales,
+    TechnicalService,
+    PotentialCustomer,
+}

@@ -1,0 +1,7 @@
+namespace DorleVel.Models;
+public enum PriortyType
+{
+    Low,
+    Medium,
+    High
+};

@@ -1,0 +1,7 @@
+namespace DorleVel.Models;
+public enum DrpRouteItemRevisionStatus
+{
+    Original,
+    AddedInRevision,
+    RemovedInRevision
+}

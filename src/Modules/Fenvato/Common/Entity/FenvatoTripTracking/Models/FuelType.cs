@@ -1,0 +1,7 @@
+namespace DorleVel.Models;
+public enum FuelType
+{
+    Diesel,
+    Gasoline,
+    LPG,
+}

@@ -1,0 +1,9 @@
+namespace VelneTix.FenvatoReseller.Models;
+
+public enum OrganizationTargetScopeType
+{
+    ResellerGroup = 1,
+    ResellerLevel = 2,
+    Region = 3,
+    City = 4
+}

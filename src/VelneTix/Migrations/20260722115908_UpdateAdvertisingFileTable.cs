@@ -1,0 +1,19 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using VelneTix;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20260722115908_UpdateAdvertisingFileTable")]
+    public partial class UpdateAdvertisingFileTable : Migration
+    {
+        public UpdateAdvertisingFileTable()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace VelneTix.Migrations
+{
+    /// <inheritdoc />
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20260813081212_UpdateRequestAndSuggestionTable_3")]
+    public partial class UpdateRequestAndSuggestionTable_3 : Migration
+    {
+    }
+}

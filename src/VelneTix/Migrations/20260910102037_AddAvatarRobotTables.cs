@@ -1,0 +1,50 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddAvatarRobotTables : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "AvatarRobotConnectionEvent",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotConnectionQualitySample",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotConnectionSubsystem",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotScan",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotConnection",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotIncomingCall",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotSession",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotAppBuild",
+                schema: "FenvatoAvatarRobot");
+
+            migrationBuilder.DropTable(
+                name: "AvatarRobotDevice",
+                schema: "FenvatoAvatarRobot");
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using VelneTix.Data;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    public partial class AddResellerCargoTables : Migration
+    {
+        
+    }
+}

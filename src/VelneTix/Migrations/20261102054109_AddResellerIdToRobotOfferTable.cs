@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using VelneTix;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    public partial class AddResellerIdToRobotOfferTable : Migration
+    {
+    }
+}

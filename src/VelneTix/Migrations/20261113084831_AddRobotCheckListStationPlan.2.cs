@@ -1,0 +1,12 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using VelneTix.Context;
+
+#nullable disable
+#pragma warning disable MA0053
+namespace VelneTix.Migrations
+{
+    public partial class AddRobotCheckListStationPlan : Migration
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    /// <inheritdoc />
+    public partial class AddRobotCategoryTable : Migration
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using VelneTix;
+
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20260310053402_AddFenvatoRobotSellDate")]
+    public partial class AddFenvatoRobotSellDate : Migration
+    {
+    }
+}
