@@ -8,7 +8,7 @@ public class FenvatoDbContextFactory : IDesignTimeDbContextFactory<FenvatoDBCont
     public FenvatoDBContext CreateDbContext(string[] args)
     {
         DbContextOptionsBuilder<FenvatoDBContext> builder = new DbContextOptionsBuilder<FenvatoDBContext>();
-        string connectionString = "Host=192.168.9.77;Database=FenvatoDB;Username=fenvato;Password=<DB_PASSWORD>";
+        string connectionString = Environment.GetEnvironmentVariable("FENVATO_DB_CONNECTION") ?? "Host=192.168.9.77;Database=FenvatoDB;Username=fenvato;Password=<DB_PASSWORD>";
         builder.UseNpgsql(connectionString);
         return new FenvatoDBContext(builder.Options);
     }

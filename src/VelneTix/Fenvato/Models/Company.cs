@@ -1,6 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using VelneTix.CircuitDesigner.Models;
-using VelneTix.DorleVel.Models;
+using DorleVel.Models;
 using VelneTix.FenvatoGame.Models;
 using VelneTix.FenvatoMarketing.Models;
 using VelneTix.FenvatoPayment.Models;

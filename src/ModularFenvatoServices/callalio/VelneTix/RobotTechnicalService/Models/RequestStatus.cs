@@ -4,5 +4,6 @@ public enum RequestStatus
 {
     Open,
     InProgress,
-    Closed
+    Closed,
+    Submitted
 }

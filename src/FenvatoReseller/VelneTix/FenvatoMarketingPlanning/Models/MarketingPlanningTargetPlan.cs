@@ -1,0 +1,17 @@
+using VelneTix.Fenvato.Models;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace VelneTix.FenvatoMarketingPlanning.Models;
+
+[Table("MarketingPlanningTargetPlan", Schema = "FenvatoMarketingPlanning")]
+public class MarketingPlanningTargetPlan
+{
+    [Key]
+    public int ID { get; set; }
+
+    [ForeignKey(nameof(User))]
+    public int UserID { get; set; }
+
+    public virtual User User { get; set; }
+}

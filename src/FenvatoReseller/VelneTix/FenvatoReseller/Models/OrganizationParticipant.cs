@@ -1,0 +1,28 @@
+using VelneTix.Fenvato.Models;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace VelneTix.FenvatoReseller.Models;
+
+[Table("OrganizationParticipant", Schema = "FenvatoReseller")]
+public class OrganizationParticipant
+{
+    [Key]
+    public int ID { get; set; }
+
+    [Required]
+    [ForeignKey(nameof(ResellerAuthorizedPerson))]
+    public int ResellerAuthorizedPersonID { get; set; }
+
+    [ForeignKey(nameof(CreatedUser))]
+    public int? CreatedUserID { get; set; }
+
+    [ForeignKey(nameof(UpdatedUser))]
+    public int? UpdatedUserID { get; set; }
+
+    public virtual ResellerAuthorizedPerson ResellerAuthorizedPerson { get; set; }
+
+    public virtual User CreatedUser { get; set; }
+
+    public virtual User UpdatedUser { get; set; }
+}

@@ -1,0 +1,18 @@
+using VelneTix.Fenvato.Models;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace VelneTix.FenvatoReseller.Models;
+
+[Table("ResellerAnnouncementRead", Schema = "FenvatoReseller")]
+public class ResellerAnnouncementRead
+{
+    [Key]
+    public int ID { get; set; }
+
+    [Required]
+    [ForeignKey(nameof(User))]
+    public int UserID { get; set; }
+
+    public virtual User User { get; set; }
+}

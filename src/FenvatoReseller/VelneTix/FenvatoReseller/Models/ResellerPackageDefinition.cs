@@ -1,0 +1,24 @@
+using VelneTix.Fenvato.Models;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace VelneTix.FenvatoReseller.Models;
+
+[Table("ResellerPackageDefinition", Schema = "FenvatoReseller")]
+public class ResellerPackageDefinition
+{
+    [Key]
+    public int ID { get; set; }
+
+    public string Code { get; set; }
+
+    [ForeignKey(nameof(CreatedUser))]
+    public int? CreatedUserID { get; set; }
+
+    [ForeignKey(nameof(UpdatedUser))]
+    public int? UpdatedUserID { get; set; }
+
+    public virtual User CreatedUser { get; set; }
+
+    public virtual User UpdatedUser { get; set; }
+}
