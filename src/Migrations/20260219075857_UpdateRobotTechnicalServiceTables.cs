@@ -6,8 +6,6 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260219075857_UpdateRobotTechnicalServiceTables")]
     public partial class UpdateRobotTechnicalServiceTables : Migration
     {
     }

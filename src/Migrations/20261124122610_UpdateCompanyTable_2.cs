@@ -11,7 +11,7 @@ namespace VelneTix.Migrations
     /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20261124122610_UpdateCompanyTable_2")]
-    public class UpdateCompanyTable_2 : Migration
+    public partial class UpdateCompanyTable_2 : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)

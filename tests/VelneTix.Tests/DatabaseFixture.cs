@@ -3,7 +3,7 @@ using Xunit;
 
 namespace VelneTix.Tests;
 
-// One fresh database for the test run, created from the model through the design-time factory.
+// One fresh database for the test run, created from the model through the design-time factory, with the SQL functions.
 public class DatabaseFixture
 {
     public DatabaseFixture()
@@ -13,6 +13,8 @@ public class DatabaseFixture
         using var db = NewContext();
         db.Database.EnsureDeleted();
         db.Database.EnsureCreated();
+        using var functions = typeof(FenvatoDBContext).Assembly.GetManifestResourceStream("VelneTix.SqlFunctions.sql");
+        db.Database.ExecuteSqlRaw(new StreamReader(functions).ReadToEnd());
     }
 
     public FenvatoDBContext NewContext() => new FenvatoDbContextFactory().CreateDbContext(Array.Empty<string>());

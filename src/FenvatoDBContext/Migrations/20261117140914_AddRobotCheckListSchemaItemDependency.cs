@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20261117140914_AddRobotCheckListSchemaItemDependency")]
     public partial class AddRobotCheckListSchemaItemDependency : Migration
     {
     }

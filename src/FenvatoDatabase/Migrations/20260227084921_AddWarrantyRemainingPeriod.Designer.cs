@@ -6,8 +6,6 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260227084921_AddWarrantyRemainingPeriod")]
     public partial class AddWarrantyRemainingPeriod : Migration
     {
     }

@@ -7,8 +7,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260205102339_UpdateRobotStatusTables")]
     public partial class UpdateRobotStatusTables : Migration
     {
     }

@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260302072651_CncStatusAddRunningProgramPercentage")]
     public partial class CncStatusAddRunningProgramPercentage : Migration
     {
     }

@@ -9,8 +9,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260304113541_RemoveRobotProduct")]
     public partial class RemoveRobotProduct : Migration
     {
     }

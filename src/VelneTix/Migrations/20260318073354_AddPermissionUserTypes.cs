@@ -7,8 +7,6 @@ using VelneTix;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260318073354_AddPermissionUserTypes")]
     public partial class AddPermissionUserTypes : Migration
     {
     }

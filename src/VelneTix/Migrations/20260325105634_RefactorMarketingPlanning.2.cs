@@ -10,8 +10,6 @@ using VelneTix;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260325105634_RefactorMarketingPlanning")]
     public partial class RefactorMarketingPlanning : Migration
     {
 

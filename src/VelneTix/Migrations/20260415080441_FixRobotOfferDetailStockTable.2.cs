@@ -6,8 +6,6 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260415080441_FixRobotOfferDetailStockTable")]
     public partial class FixRobotOfferDetailStockTable : Migration
     {
         public FixRobotOfferDetailStockTable()

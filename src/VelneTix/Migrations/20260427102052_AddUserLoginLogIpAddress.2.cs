@@ -7,8 +7,6 @@ using VelneTix;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260427102052_AddUserLoginLogIpAddress")]
     public partial class AddUserLoginLogIpAddress : Migration
     {
     }

@@ -11,8 +11,6 @@ using VelneTix;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260617103135_UpdateDrpRoutePersonelRevisionFields")]
     public partial class UpdateDrpRoutePersonelRevisionFields : Migration
     {
     }

@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260813081212_UpdateRequestAndSuggestionTable_3")]
     public partial class UpdateRequestAndSuggestionTable_3 : Migration
     {
     }

@@ -10,8 +10,6 @@ using NpgsqlTypes;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260901110207_AddIsActiveToRobotOfferFileTable")]
     partial class AddIsActiveToRobotOfferFileTable
     {
     }

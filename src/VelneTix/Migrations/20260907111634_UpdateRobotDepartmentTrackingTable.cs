@@ -8,8 +8,6 @@ using VelneTix;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260907111634_UpdateRobotDepartmentTrackingTable")]
     public partial class UpdateRobotDepartmentTrackingTable : Migration
     {
     }

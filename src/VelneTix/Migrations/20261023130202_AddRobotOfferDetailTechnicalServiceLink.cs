@@ -5,8 +5,6 @@ namespace VelneTix.Migrations
     using Microsoft.EntityFrameworkCore.Migrations;
     using VelneTix;
 
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20261023130202_AddRobotOfferDetailTechnicalServiceLink")]
     public partial class AddRobotOfferDetailTechnicalServiceLink : Migration
     {
     }

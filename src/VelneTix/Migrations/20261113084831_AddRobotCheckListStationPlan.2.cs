@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
-using VelneTix.Context;
 
 #nullable disable
 #pragma warning disable MA0053

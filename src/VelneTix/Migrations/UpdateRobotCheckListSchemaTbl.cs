@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20261117142732_UpdateRobotCheckListSchemaTbl")]
     public partial class UpdateRobotCheckListSchemaTbl : Migration
     {
     }

@@ -8,8 +8,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260813112620_UpdateResellerAuthorizedPersonTable")]
     public partial class UpdateResellerAuthorizedPersonTable : Migration
     {
     }

@@ -5,8 +5,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [Microsoft.EntityFrameworkCore.Infrastructure.DbContext(typeof(FenvatoDBContext))]
-    [Migration("20261027091335_AddRobotTechnicalServiceOperation")]
     public partial class AddRobotTechnicalServiceOperation : Migration
     {
     }

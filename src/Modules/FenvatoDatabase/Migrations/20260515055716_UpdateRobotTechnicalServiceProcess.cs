@@ -5,8 +5,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Microsoft.EntityFrameworkCore.Migrations.Migration("20260515055716_UpdateRobotTechnicalServiceProcess")]
     public partial class UpdateRobotTechnicalServiceProcess : Migration
     {
     }

@@ -6,8 +6,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 
 namespace VelneTix.Migrations;
 
-[DbContext(typeof(FenvatoDBContext))]
-[Migration("20260721090824_UpdateAdvertisingTables")]
 public partial class UpdateAdvertisingTables : Migration
 {
 }

@@ -9,8 +9,6 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260429111036_AddUniqueIndexStoreProductVersion")]
     public partial class AddUniqueIndexStoreProductVersion : Migration
     {
     }

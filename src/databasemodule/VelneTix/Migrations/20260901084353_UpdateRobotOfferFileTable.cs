@@ -7,8 +7,6 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260901084353_UpdateRobotOfferFileTable")]
     public partial class UpdateRobotOfferFileTable : Migration
     {
     }

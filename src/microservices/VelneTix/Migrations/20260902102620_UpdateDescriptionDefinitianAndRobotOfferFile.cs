@@ -9,8 +9,6 @@ using VelneTix;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260902102620_UpdateDescriptionDefinitianAndRobotOfferFile")]
     public partial class UpdateDescriptionDefinitianAndRobotOfferFile : Migration
     {
     }

@@ -12,8 +12,6 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20260310053402_AddFenvatoRobotSellDate")]
     public partial class AddFenvatoRobotSellDate : Migration
     {
     }

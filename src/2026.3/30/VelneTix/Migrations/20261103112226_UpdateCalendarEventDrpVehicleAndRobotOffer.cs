@@ -7,8 +7,6 @@ using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
 namespace VelneTix.Migrations
 {
     /// <inheritdoc />
-    [DbContext(typeof(FenvatoDBContext))]
-    [Migration("20261103112226_UpdateCalendarEventDrpVehicleAndRobotOffer")]
     public partial class UpdateCalendarEventDrpVehicleAndRobotOffer : Migration
     {
     }
