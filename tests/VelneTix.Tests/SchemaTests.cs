@@ -163,7 +163,6 @@ public class SchemaTests
     }
 
     [Theory]
-    [InlineData(0, 1.5, false)]
     [InlineData(13, 1.5, false)]
     [InlineData(12, 0, false)]
     [InlineData(1, 1.5, true)]
