@@ -18,7 +18,7 @@ public class DrpVisitPoint
     public string? CompanyName { get; set; }
     [System.ComponentModel.DataAnnotations.Schema.ForeignKey("Robot")]
     public int RobotID { get; set; }
-    [System.ComponentModel.DataAnnotations.Schema.ForeignKey("DrpVehicle")]
+    [System.ComponentModel.DataAnnotations.Schema.ForeignKey("Vehicle")]
     public int? VehicleID { get; set; }
     public DateTime? JobStartDate { get; set; }
     public DateTime? JobEndDate { get; set; }

@@ -162,6 +162,18 @@ public class SchemaTests
         }
     }
 
+    [Fact]
+    public void RequestFromAFullLengthIpv6AddressIsStored()
+    {
+        using var db = fixture.NewContext();
+        db.RequestAndSuggestion.Add(new RequestAndSuggestion.Models.RequestAndSuggestion
+        {
+            FullName = "Full Name", Email = "a@example.com", Title = "Noise", IpAddress = "2001:0db8:85a3:0000:0000:8a2e:0370:7334",
+            CreateDate = DateTime.UtcNow,
+        });
+        db.SaveChanges();
+    }
+
     [Theory]
     [InlineData(13, 1.5, false)]
     [InlineData(12, 0, false)]

@@ -55,16 +55,16 @@ namespace VelneTix.Migrations
                 schema: "FenvatoReseller",
                 table: "OrganizationParticipant");
 
-            migrationBuilder.DropColumn(
-                name: "UserID",
-                schema: "FenvatoReseller",
-                table: "OrganizationParticipant");
-
             migrationBuilder.RenameColumn(
                 name: "UserID",
                 schema: "FenvatoReseller",
                 table: "ResellerPersonelCertificate",
                 newName: "ResellerAuthorizedPersonID");
+
+            // The certificates held user IDs: each now names the authorized person of its user.
+            migrationBuilder.Sql(
+                "UPDATE \"FenvatoReseller\".\"ResellerPersonelCertificate\" c SET \"ResellerAuthorizedPersonID\" = " +
+                "(SELECT p.\"ID\" FROM \"FenvatoReseller\".\"ResellerAuthorizedPerson\" p WHERE p.\"UserID\" = c.\"ResellerAuthorizedPersonID\")");
 
             migrationBuilder.RenameIndex(
                 name: "IX_ResellerPersonelCertificate_UserID",
@@ -102,6 +102,16 @@ namespace VelneTix.Migrations
                 type: "integer",
                 nullable: false,
                 defaultValue: 0);
+
+            // Each participant names the authorized person of its user before the user column goes.
+            migrationBuilder.Sql(
+                "UPDATE \"FenvatoReseller\".\"OrganizationParticipant\" o SET \"ResellerAuthorizedPersonID\" = " +
+                "(SELECT p.\"ID\" FROM \"FenvatoReseller\".\"ResellerAuthorizedPerson\" p WHERE p.\"UserID\" = o.\"UserID\")");
+
+            migrationBuilder.DropColumn(
+                name: "UserID",
+                schema: "FenvatoReseller",
+                table: "OrganizationParticipant");
 
             migrationBuilder.AlterColumn<string>(
                 name: "Description",

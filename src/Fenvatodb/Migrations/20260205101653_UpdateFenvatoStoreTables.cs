@@ -13,34 +13,6 @@ namespace VelneTix.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.DropColumn(
-                name: "CircuitFilePath",
-                table: "StoreProductVersion");
-
-            migrationBuilder.DropColumn(
-                name: "CircuitFileSize",
-                table: "StoreProductVersion");
-
-            migrationBuilder.DropColumn(
-                name: "DesignFilePath",
-                table: "StoreProductVersion");
-
-            migrationBuilder.DropColumn(
-                name: "DesignFileSize",
-                table: "StoreProductVersion");
-
-            migrationBuilder.DropColumn(
-                name: "Discriminator",
-                table: "StoreProductVersion");
-
-            migrationBuilder.DropColumn(
-                name: "FilePath",
-                table: "StoreProductVersion");
-
-            migrationBuilder.DropColumn(
-                name: "FileSize",
-                table: "StoreProductVersion");
-
             migrationBuilder.EnsureSchema(
                 name: "FenvatoStore");
 
@@ -123,69 +95,116 @@ namespace VelneTix.Migrations
                         principalColumn: "ID",
                         onDelete: ReferentialAction.Cascade);
                 });
+
+            // The template versions keep their files: copied into their own table before the columns go.
+            migrationBuilder.Sql(
+                "INSERT INTO \"FenvatoStore\".\"TemplateStoreProductVersion\" (\"ID\", \"CircuitFilePath\", \"CircuitFileSize\", \"DesignFilePath\", \"DesignFileSize\", \"FilePath\", \"FileSize\") " +
+                "SELECT \"ID\", \"CircuitFilePath\", \"CircuitFileSize\", \"DesignFilePath\", \"DesignFileSize\", \"FilePath\", \"FileSize\" FROM \"FenvatoStore\".\"StoreProductVersion\" WHERE \"Discriminator\" = 'TemplateStoreProductVersion'");
+
+            migrationBuilder.DropColumn(
+                name: "CircuitFilePath",
+                schema: "FenvatoStore",
+                table: "StoreProductVersion");
+
+            migrationBuilder.DropColumn(
+                name: "CircuitFileSize",
+                schema: "FenvatoStore",
+                table: "StoreProductVersion");
+
+            migrationBuilder.DropColumn(
+                name: "DesignFilePath",
+                schema: "FenvatoStore",
+                table: "StoreProductVersion");
+
+            migrationBuilder.DropColumn(
+                name: "DesignFileSize",
+                schema: "FenvatoStore",
+                table: "StoreProductVersion");
+
+            migrationBuilder.DropColumn(
+                name: "Discriminator",
+                schema: "FenvatoStore",
+                table: "StoreProductVersion");
+
+            migrationBuilder.DropColumn(
+                name: "FilePath",
+                schema: "FenvatoStore",
+                table: "StoreProductVersion");
+
+            migrationBuilder.DropColumn(
+                name: "FileSize",
+                schema: "FenvatoStore",
+                table: "StoreProductVersion");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.DropTable(
-                name: "TemplateStoreProductVersion",
-                schema: "FenvatoStore");
-
             migrationBuilder.RenameTable(
                 name: "StoreSpotlight",
                 schema: "FenvatoStore",
-                newName: "StoreSpotlight");
+                newName: "StoreSpotlight",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StoreProductVersion",
                 schema: "FenvatoStore",
-                newName: "StoreProductVersion");
+                newName: "StoreProductVersion",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StoreProductRobotModelMap",
                 schema: "FenvatoStore",
-                newName: "StoreProductRobotModelMap");
+                newName: "StoreProductRobotModelMap",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StoreProductImage",
                 schema: "FenvatoStore",
-                newName: "StoreProductImage");
+                newName: "StoreProductImage",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StoreProductCategory",
                 schema: "FenvatoStore",
-                newName: "StoreProductCategory");
+                newName: "StoreProductCategory",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StoreProduct",
                 schema: "FenvatoStore",
-                newName: "StoreProduct");
+                newName: "StoreProduct",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StorePayment",
                 schema: "FenvatoStore",
-                newName: "StorePayment");
+                newName: "StorePayment",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StoreCollectionStoreProductMap",
                 schema: "FenvatoStore",
-                newName: "StoreCollectionStoreProductMap");
+                newName: "StoreCollectionStoreProductMap",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "StoreCollection",
                 schema: "FenvatoStore",
-                newName: "StoreCollection");
+                newName: "StoreCollection",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "PurchasedStoreProduct",
                 schema: "FenvatoStore",
-                newName: "PurchasedStoreProduct");
+                newName: "PurchasedStoreProduct",
+                newSchema: "public");
 
             migrationBuilder.RenameTable(
                 name: "ArosSoftwareVersionMap",
                 schema: "Fenvato",
-                newName: "ArosSoftwareVersionMap");
+                newName: "ArosSoftwareVersionMap",
+                newSchema: "public");
 
             migrationBuilder.AddColumn<string>(
                 name: "CircuitFilePath",
@@ -236,6 +255,17 @@ namespace VelneTix.Migrations
                 type: "character varying(20)",
                 maxLength: 20,
                 nullable: true);
+
+            // Each row gets its discriminator back, and the template versions their files.
+            migrationBuilder.Sql(
+                "UPDATE \"StoreProductVersion\" SET \"Discriminator\" = 'StoreProductVersion'");
+            migrationBuilder.Sql(
+                "UPDATE \"StoreProductVersion\" v SET \"Discriminator\" = 'TemplateStoreProductVersion', \"CircuitFilePath\" = t.\"CircuitFilePath\", \"CircuitFileSize\" = t.\"CircuitFileSize\", \"DesignFilePath\" = t.\"DesignFilePath\", \"DesignFileSize\" = t.\"DesignFileSize\", \"FilePath\" = t.\"FilePath\", \"FileSize\" = t.\"FileSize\" " +
+                "FROM \"FenvatoStore\".\"TemplateStoreProductVersion\" t WHERE t.\"ID\" = v.\"ID\"");
+
+            migrationBuilder.DropTable(
+                name: "TemplateStoreProductVersion",
+                schema: "FenvatoStore");
         }
     }
 }

@@ -210,6 +210,13 @@ namespace VelneTix.Migrations
                 nullable: false,
                 defaultValue: 0);
 
+            // The renames above leave each row's planned quantity (days) in September and its month number in October:
+            // the quantity moves to the column of its month, and the other months are 0.
+            var months = System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.MonthNames.Take(12);
+            var byMonth = string.Join(", ", months.Select((month, i) => $"\"{month}\" = CASE WHEN \"October\" = {i + 1} THEN \"September\" ELSE 0 END"));
+            foreach (var table in new[] { "MarketingPlanningSalesTargetDetail", "MarketingPlanningRentalTargetDetail" })
+                migrationBuilder.Sql($"UPDATE \"FenvatoMarketingPlanning\".\"{table}\" SET {byMonth}");
+
             migrationBuilder.AddColumn<string>(
                 name: "ElizaRegionCode",
                 schema: "FenvatoMarketingPlanning",

@@ -66,11 +66,6 @@ namespace VelneTix.Migrations
                 schema: "FenvatoReseller");
 
             migrationBuilder.DropColumn(
-                name: "ResellerAuthorizedPersonID",
-                table: "OrganizationParticipant",
-                schema: "FenvatoReseller");
-
-            migrationBuilder.DropColumn(
                 name: "Topics",
                 table: "Organization",
                 schema: "FenvatoReseller");
@@ -80,6 +75,11 @@ namespace VelneTix.Migrations
                 table: "ResellerPersonelCertificate",
                 newName: "UserID",
                 schema: "FenvatoReseller");
+
+            // The certificates go back to the user of their authorized person.
+            migrationBuilder.Sql(
+                "UPDATE \"FenvatoReseller\".\"ResellerPersonelCertificate\" c SET \"UserID\" = " +
+                "(SELECT p.\"UserID\" FROM \"FenvatoReseller\".\"ResellerAuthorizedPerson\" p WHERE p.\"ID\" = c.\"UserID\")");
 
             migrationBuilder.RenameIndex(
                 name: "IX_ResellerPersonelCertificate_ResellerAuthorizedPersonID",
@@ -124,6 +124,16 @@ namespace VelneTix.Migrations
                 type: "integer",
                 schema: "FenvatoReseller",
                 nullable: true);
+
+            // Each participant gets back the user of its authorized person before that column goes.
+            migrationBuilder.Sql(
+                "UPDATE \"FenvatoReseller\".\"OrganizationParticipant\" o SET \"UserID\" = " +
+                "(SELECT p.\"UserID\" FROM \"FenvatoReseller\".\"ResellerAuthorizedPerson\" p WHERE p.\"ID\" = o.\"ResellerAuthorizedPersonID\")");
+
+            migrationBuilder.DropColumn(
+                name: "ResellerAuthorizedPersonID",
+                table: "OrganizationParticipant",
+                schema: "FenvatoReseller");
 
             migrationBuilder.AlterColumn<string>(
                 name: "Description",

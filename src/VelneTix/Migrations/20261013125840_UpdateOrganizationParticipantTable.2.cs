@@ -16,9 +16,10 @@ namespace VelneTix.Migrations
         protected override void Up(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.CreateIndex(
-                name: "IX_OrganizationParticipants_Id",
-                table: "OrganizationParticipants",
-                column: "Id",
+                name: "IX_OrganizationParticipant_ID",
+                schema: "FenvatoReseller",
+                table: "OrganizationParticipant",
+                column: "ID",
                 unique: true);
         }
 
@@ -26,8 +27,9 @@ namespace VelneTix.Migrations
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropIndex(
-                name: "IX_OrganizationParticipants_Id",
-                table: "OrganizationParticipants");
+                name: "IX_OrganizationParticipant_ID",
+                schema: "FenvatoReseller",
+                table: "OrganizationParticipant");
         }
     }
 }

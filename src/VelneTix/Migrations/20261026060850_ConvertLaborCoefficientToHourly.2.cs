@@ -28,8 +28,7 @@ namespace VelneTix.Migrations
                 UPDATE production_settings
                 SET production_cost_per_hour = ROUND(
                     (production_cost + (production_cost * labor_coefficient / 100.0)) / 24.0
-                )
-                WHERE labor_coefficient > 0;
+                );
             ");
 
             migrationBuilder.DropColumn(

@@ -54,7 +54,7 @@ namespace VelneTix.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("PK_UserGameApplicationTotalPoint", x => x.UserID);
+                    table.PrimaryKey("PK_UserGameApplicationTotalPoint", x => new { x.UserID, x.GameApplicationID });
                     table.ForeignKey(
                         name: "FK_UserGameApplicationTotalPoint_GameApplication_GameApplicati~",
                         column: x => x.GameApplicationID,
@@ -82,7 +82,7 @@ namespace VelneTix.Migrations
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("PK_UserGameApplicationLevel", x => x.UserID);
+                    table.PrimaryKey("PK_UserGameApplicationLevel", x => new { x.UserID, x.GameApplicationLevelID });
                     table.ForeignKey(
                         name: "FK_UserGameApplicationLevel_GameApplicationLevel_GameApplicati~",
                         column: x => x.GameApplicationLevelID,

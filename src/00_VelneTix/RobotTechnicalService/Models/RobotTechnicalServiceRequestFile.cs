@@ -8,7 +8,7 @@ public class RobotTechnicalServiceRequestFile{
     [Key]
     public int ID{get;set;}
     [Required]
-    [ForeignKey(nameof(RobotTechnicalServiceRequestID))]
+    [ForeignKey(nameof(RobotTechnicalServiceRequest))]
     public int RobotTechnicalServiceRequestID{get;set;}
     
     [Required]

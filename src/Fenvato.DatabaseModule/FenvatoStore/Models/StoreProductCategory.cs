@@ -13,7 +13,7 @@ namespace VelneTix.FenvatoStore.Models
         [Key]
         public int ID { get; set; }
 
-        [ForeignKey("StoreProductCategory")]
+        [ForeignKey("Parent")]
         public int? ParentID { get; set; }
 
         [Required, MinLength(3), MaxLength(40)]

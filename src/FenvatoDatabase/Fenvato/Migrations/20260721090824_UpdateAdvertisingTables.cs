@@ -20,6 +20,11 @@ namespace VelneTix.Migrations
                 schema: "FenvatoAdvertising",
                 table: "AdvertisingFile");
 
+            // The files move from their advertising to its category, the column's meaning once renamed below.
+            migrationBuilder.Sql(
+                "UPDATE \"FenvatoAdvertising\".\"AdvertisingFile\" f SET \"AdvertisingID\" = a.\"AdvertisingCategoryID\" " +
+                "FROM \"FenvatoAdvertising\".\"Advertising\" a WHERE a.\"ID\" = f.\"AdvertisingID\"");
+
             migrationBuilder.DropTable(
                 name: "Advertising",
                 schema: "FenvatoAdvertising");

@@ -62,7 +62,7 @@ namespace VelneTix.RequestAndSuggestion.Models
         public string Description { get; set; }
 
         // IP / User-Agent / Konum
-        [MaxLength(30)]
+        [MaxLength(45)]
         public string IpAddress { get; set; }
 
         [MaxLength(200)]

@@ -13,7 +13,7 @@ namespace VelneTix.Fenvato.Models
         public int ID { get; set; }
 
         [Required]
-        [ForeignKey(nameof(User))]
+        [ForeignKey(nameof(CreateUser))]
         public int CreateUserID { get; set; }
 
         [Required]

@@ -10,7 +10,7 @@ namespace VelneTix.FenvatoAdvertising.Models
     {
         [Key]
         public int ID { get; set; }
-        [ForeignKey(nameof(AdvertisingCategory))]
+        [ForeignKey(nameof(Parent))]
         public int? ParentID { get; set; }
         [Required]
         [MinLength(3)]

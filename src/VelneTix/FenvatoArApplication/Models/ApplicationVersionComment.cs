@@ -10,7 +10,7 @@ namespace VelneTix.FenvatoArApplication.Models
         [Key]
         public int ID { get; set; }
 
-        [ForeignKey(nameof(ApplicationVersionComment))]
+        [ForeignKey(nameof(Parent))]
         public int? ParentID { get; set; }
 
         [Required]

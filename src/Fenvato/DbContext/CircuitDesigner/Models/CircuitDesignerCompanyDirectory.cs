@@ -13,7 +13,7 @@ namespace VelneTix.CircuitDesigner.Models
 
         [Key]
         public int ID { get; set; }
-        [ForeignKey("CircuitDesignerCompanyDirectory")]
+        [ForeignKey("Parent")]
         public int? ParentID { get; set; }
         [ForeignKey("Company")]
         public int CompanyID { get; set; }

@@ -13,7 +13,7 @@ namespace VelneTix.CircuitDesigner.Models
 
         [Key]
         public int ID { get; set; }
-        [ForeignKey("CircuitDesignerPackageCategory")]
+        [ForeignKey("Parent")]
         public int? ParentID { get; set; }
 
         [Required,MinLength(3),MaxLength(40)]

@@ -13,7 +13,7 @@ namespace VelneTix.CircuitDesigner.Models
 
         [Key]
         public int ID { get; set; }
-        [ForeignKey("CitcuitDesignerUserDirectory")]
+        [ForeignKey("Parent")]
         public int? ParentID { get; set; }
         [ForeignKey("User")]
         public int UserID { get; set; }

@@ -11,7 +11,7 @@ namespace VelneTix.FenvatoUserPermission.Models
         [Key]
         public int ID { get; set; }
 
-        [ForeignKey("Permission")]
+        [ForeignKey("Parent")]
         public int? ParentID { get; set; }
 
         [Required]
