@@ -11,6 +11,10 @@ namespace VelneTix.Migrations
     [Migration("20260325105634_RefactorMarketingPlanning")]
     public partial class RefactorMarketingPlanning : Migration
     {
+        // The month columns, and the two tables that held a row a month before this migration (Up and Down use both).
+        private static readonly string[] Months = System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.MonthNames.Take(12).ToArray();
+        private static readonly string[] TargetDetailTables = { "MarketingPlanningSalesTargetDetail", "MarketingPlanningRentalTargetDetail" };
+
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
@@ -212,9 +216,8 @@ namespace VelneTix.Migrations
 
             // The renames above leave each row's planned quantity (days) in September and its month number in October:
             // the quantity moves to the column of its month, and the other months are 0.
-            var months = System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.MonthNames.Take(12);
-            var byMonth = string.Join(", ", months.Select((month, i) => $"\"{month}\" = CASE WHEN \"October\" = {i + 1} THEN \"September\" ELSE 0 END"));
-            foreach (var table in new[] { "MarketingPlanningSalesTargetDetail", "MarketingPlanningRentalTargetDetail" })
+            var byMonth = string.Join(", ", Months.Select((month, i) => $"\"{month}\" = CASE WHEN \"October\" = {i + 1} THEN \"September\" ELSE 0 END"));
+            foreach (var table in TargetDetailTables)
                 migrationBuilder.Sql($"UPDATE \"FenvatoMarketingPlanning\".\"{table}\" SET {byMonth}");
 
             migrationBuilder.AddColumn<string>(

@@ -15,10 +15,9 @@ namespace VelneTix.Migrations
 
             // Back to a row a month: September takes the row's quantity and October the number of its month,
             // which the renames below make PlannedQuantity (PlannedDays) and Month again.
-            var months = System.Globalization.CultureInfo.InvariantCulture.DateTimeFormat.MonthNames.Take(12).ToArray();
-            var quantity = string.Join(" + ", months.Select(month => $"\"{month}\""));
-            var monthNumber = "CASE " + string.Concat(months.Select((month, i) => $"WHEN \"{month}\" <> 0 THEN {i + 1} ")) + "ELSE 0 END";
-            foreach (var table in new[] { "MarketingPlanningSalesTargetDetail", "MarketingPlanningRentalTargetDetail" })
+            var quantity = string.Join(" + ", Months.Select(month => $"\"{month}\""));
+            var monthNumber = "CASE " + string.Concat(Months.Select((month, i) => $"WHEN \"{month}\" <> 0 THEN {i + 1} ")) + "ELSE 0 END";
+            foreach (var table in TargetDetailTables)
                 migrationBuilder.Sql($"UPDATE \"FenvatoMarketingPlanning\".\"{table}\" SET \"September\" = {quantity}, \"October\" = {monthNumber}");
 
             migrationBuilder.DropColumn(
