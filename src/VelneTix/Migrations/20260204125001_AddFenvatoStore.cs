@@ -1,9 +1,12 @@
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 
 #nullable disable
 
 namespace VelneTix.Migrations
 {
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20260204125001_AddFenvatoStore")]
     /// <inheritdoc />
     public partial class AddFenvatoStore : Migration
     {

@@ -1,9 +1,13 @@
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using VelneTix;
 
 #nullable disable
 
 namespace VelneTix.Migrations
 {
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20260303053659_AddRobotDeliveryInfoTable")]
     public partial class AddRobotDeliveryInfoTable : Migration
     {
         protected override void Down(MigrationBuilder migrationBuilder)

@@ -1,5 +1,6 @@
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using VelneTix;
 
 #nullable disable
 
@@ -99,6 +100,10 @@ namespace VelneTix.Migrations
                 principalTable: "RobotProductDetail",
                 principalColumn: "ID",
                 onDelete: ReferentialAction.Cascade);
+        }
+
+        public FixRobotOfferDetailStockTable()
+        {
         }
     }
 }

@@ -1,12 +1,17 @@
 using Microsoft.EntityFrameworkCore.Migrations;
-using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using VelneTix;
 
 #nullable disable
 
 namespace VelneTix.Migrations
 {
-    /// <inheritdoc />
     public partial class AddResellerFileTable : Migration
     {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(name: "ResellerFile", schema: "FenvatoReseller");
+        }
     }
 }

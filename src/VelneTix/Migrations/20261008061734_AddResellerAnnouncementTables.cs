@@ -1,9 +1,12 @@
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 
 #nullable disable
 
 namespace VelneTix.Migrations
 {
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20261008061734_AddResellerAnnouncementTables")]
     /// <inheritdoc />
     public partial class AddResellerAnnouncementTables : Migration
     {

@@ -1,4 +1,3 @@
-using System;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
@@ -6,47 +5,29 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace VelneTix.Migrations
 {
-    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20261111065936_UpdateRobotTechnicalServiceProcessTbl")]
+    /// <inheritdoc />
     public partial class UpdateRobotTechnicalServiceProcessTbl : Migration
     {
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.AddColumn<Guid>(
-                name: "PreviousRequestRobotServiceProcessID",
+            migrationBuilder.AddColumn<decimal>(
+                name: "ProfitMargin",
                 table: "RobotTechnicalServiceProcess",
-                type: "uuid",
+                type: "numeric(18,4)",
+                schema: "RobotTechnicalService",
                 nullable: true);
-
-            migrationBuilder.CreateIndex(
-                name: "IX_RobotTechnicalServiceProcess_PreviousRequestRobotServiceP~",
-                table: "RobotTechnicalServiceProcess",
-                column: "PreviousRequestRobotServiceProcessID");
-
-            migrationBuilder.AddForeignKey(
-                name: "FK_RobotTechnicalServiceProcess_RobotTechnicalServiceProcess~",
-                table: "RobotTechnicalServiceProcess",
-                column: "PreviousRequestRobotServiceProcessID",
-                principalTable: "RobotTechnicalServiceProcess",
-                principalColumn: "RobotTechnicalServiceProcessID");
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.DropForeignKey(
-                name: "FK_RobotTechnicalServiceProcess_RobotTechnicalServiceProcess~",
-                table: "RobotTechnicalServiceProcess");
-
-            migrationBuilder.DropIndex(
-                name: "IX_RobotTechnicalServiceProcess_PreviousRequestRobotServiceP~",
-                table: "RobotTechnicalServiceProcess");
-
             migrationBuilder.DropColumn(
-                name: "PreviousRequestRobotServiceProcessID",
-                table: "RobotTechnicalServiceProcess");
+                name: "ProfitMargin",
+                table: "RobotTechnicalServiceProcess",
+                schema: "RobotTechnicalService");
         }
     }
 }

@@ -1,9 +1,0 @@
-using Microsoft.EntityFrameworkCore.Migrations;
-
-namespace VelneTix.Migrations
-{
-    /// <inheritdoc />
-    public partial class UpdateRequestAndSuggestionTable_2 : Migration
-    {
-    }
-}

@@ -1,0 +1,27 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using VelneTix;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20260205075132_AddRobotTechnicalService")]
+    /// <inheritdoc />
+    public partial class AddRobotTechnicalService : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            
+            migrationBuilder.DropTable(name: "RobotTechnicalService",schema: "RobotTechnicalService");
+            migrationBuilder.DropTable(name: "RobotTechnicalServiceProcess",schema: "RobotTechnicalService");
+            migrationBuilder.DropTable(name: "RobotTechnicalServiceReceivedMeterial", schema: "RobotTechnicalService");
+            migrationBuilder.DropTable(name: "RobotTechnicalServiceRequestFile", schema: "RobotTechnicalService");
+            migrationBuilder.DropTable(name: "RobotTechnicalServiceRequest", schema: "RobotTechnicalService");
+           
+        }
+    }
+}

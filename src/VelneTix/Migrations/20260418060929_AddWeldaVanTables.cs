@@ -1,0 +1,26 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using Npgsql.EntityFrameworkCore.PostgreSQL.Metadata;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using VelneTix;
+
+#nullable disable
+
+namespace VelneTix.Migrations
+{
+    [DbContext(typeof(FenvatoDBContext))]
+    [Migration("20260418060929_AddWeldaVanTables")]
+    /// <inheritdoc />
+    public partial class AddWeldaVanTables : Migration
+    {
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "FenvatoReportUserMap");
+
+            migrationBuilder.DropTable(
+                name: "SeltanexReport",
+                schema: "WeldaVan");
+        }
+    }
+}
