@@ -1,5 +1,5 @@
 -- The database functions that FenvatoDBContext maps (FindSerialNo, ToLowerTr).
--- Run after the schema is created: psql -f src/FenvatoRobot/Database/VelneTix/SqlFunctions.sql
+-- Run after the schema is created: psql -f src/VelneTix/SqlFunctions.sql
 
 -- The serial number (ID) of the robot with this unique id; NULL when no robot has it.
 CREATE OR REPLACE FUNCTION "Fenvato".find_serialno(uniqueid text) RETURNS integer
