@@ -5,9 +5,9 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260204125001_AddFenvatoStore")]
-    /// <inheritdoc />
     public partial class AddFenvatoStore : Migration
     {
         /// <inheritdoc />

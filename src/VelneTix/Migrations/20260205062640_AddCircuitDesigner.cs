@@ -7,9 +7,9 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260205062640_AddCircuitDesigner")]
-    /// <inheritdoc />
     public partial class AddCircuitDesigner : Migration
     {
         /// <inheritdoc />

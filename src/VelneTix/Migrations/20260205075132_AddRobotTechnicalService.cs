@@ -7,9 +7,9 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260205075132_AddRobotTechnicalService")]
-    /// <inheritdoc />
     public partial class AddRobotTechnicalService : Migration
     {
         /// <inheritdoc />

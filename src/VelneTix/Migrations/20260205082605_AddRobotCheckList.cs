@@ -6,9 +6,9 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260205082605_AddRobotCheckList")]
-    /// <inheritdoc />
     public partial class AddRobotCheckList : Migration
     {
         /// <inheritdoc />

@@ -8,9 +8,9 @@ using Robot.API.VelneTix.Helpers;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260304114149_AddRobotProductTables")]
-    /// <inheritdoc />
     public partial class AddRobotProductTables : Migration
     {
         /// <inheritdoc />

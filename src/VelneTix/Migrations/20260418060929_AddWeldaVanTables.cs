@@ -7,9 +7,9 @@ using VelneTix;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260418060929_AddWeldaVanTables")]
-    /// <inheritdoc />
     public partial class AddWeldaVanTables : Migration
     {
         /// <inheritdoc />

@@ -5,9 +5,9 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260817115340_AddResellerDocumentTemplateTable")]
-    /// <inheritdoc />
     public partial class AddResellerDocumentTemplateTable : Migration
     {
         /// <inheritdoc />

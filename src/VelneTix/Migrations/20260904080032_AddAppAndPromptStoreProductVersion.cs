@@ -10,9 +10,9 @@ using Newtonsoft.Json.Linq;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260904080032_AddAppAndPromptStoreProductVersion")]
-    /// <inheritdoc />
     public partial class AddAppAndPromptStoreProductVersion : Migration
     {
         /// <inheritdoc />

@@ -5,9 +5,9 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20260910102037_AddAvatarRobotTables")]
-    /// <inheritdoc />
     public partial class AddAvatarRobotTables : Migration
     {
         /// <inheritdoc />

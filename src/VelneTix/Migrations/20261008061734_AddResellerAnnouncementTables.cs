@@ -5,9 +5,9 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20261008061734_AddResellerAnnouncementTables")]
-    /// <inheritdoc />
     public partial class AddResellerAnnouncementTables : Migration
     {
         /// <inheritdoc />

@@ -6,9 +6,9 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace VelneTix.Migrations
 {
+    /// <inheritdoc />
     [DbContext(typeof(FenvatoDBContext))]
     [Migration("20261022055648_AddFenvatoCalendarTables")]
-    /// <inheritdoc />
     public partial class AddFenvatoCalendarTables : Migration
     {
         /// <inheritdoc />
