@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Infrastructure;
-using VelneTix;
 #nullable disable
 namespace VelneTix.Migrations {
     [DbContext(typeof(FenvatoDBContext))]
